@@ -11,7 +11,6 @@ using AudioConnect.Services;
 using AudioConnect.Utils;
 using AudioConnect.Utils.Rx;
 using Google.Protobuf;
-using LanguageExt;
 
 namespace AudioConnect.Ipc
 {
@@ -90,6 +89,7 @@ namespace AudioConnect.Ipc
                 .ObserveOn(eventLoop)
                 .Do(message => { message.WriteDelimitedTo(stream); })
                 .Select(_ => Unit.Default)
+                .Merge(Observable.Start(OnConnected, eventLoop))
                 .Finally(eventLoop.SafeEventLoopDispose);
         }
 
@@ -129,9 +129,8 @@ namespace AudioConnect.Ipc
                                     var segmentByteArray = segment.Array;
 
                                     stream.Write(countBytes, 0, countBytes.Length);
-                                    // Writes from offset 0, not segment.Offset, and only Count
-                                    // bytes.
-                                    stream.Write(segmentByteArray, 0, segment.Count);
+                                    // Writes the segment's own Count bytes, from its Offset.
+                                    stream.Write(segmentByteArray, segment.Offset, segment.Count);
                                 }
                             })
                             .IgnoreElements()
@@ -164,6 +163,13 @@ namespace AudioConnect.Ipc
         {
             // NoDelay turns off Nagle batching, so small frames and messages are sent immediately.
             return new TcpClient("127.0.0.1", configMessagePort) {NoDelay = true};
+        }
+
+        private void OnConnected()
+        {
+            Logger.Info("Connected");
+            // Comes once the send bus is watched, so that replies to it are not lost.
+            _statusBus.Send(IpcStatus.Ready);
         }
 
         private void OnConnectionLoss()

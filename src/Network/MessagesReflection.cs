@@ -116,7 +116,7 @@ namespace AudioConnect.Network {
       // fields. Message lists seventeen properties, and each must name a public property on that
       // class.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::AudioConnect.Network.Stream.StreamDataReflection.Descriptor, global::ConfigReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::AudioConnect.Network.Stream.StreamDataReflection.Descriptor, global::AudioConnect.Network.ConfigReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::AudioConnect.Network.Message), global::AudioConnect.Network.Message.Parser, new[]{ "DisconnectClient", "MuteDesktop", "DesktopVolume", "MediaKey", "AndroidVolume", "ChangeAndroidVolume", "NoticeMessage", "DismissNoticeMessage", "RetransmissionRequest", "RetransmissionResponse", "NotFoundRetransmissionResponse", "Stop", "PingRequest", "PingResponse", "ServerAudioConfigRequest", "ServerAudioConfigResponse", "RuntimePropertiesUpdate" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::AudioConnect.Network.ProtoRuntimePropertiesUpdateMessage), global::AudioConnect.Network.ProtoRuntimePropertiesUpdateMessage.Parser, new[]{ "Properties" }, null, null, null),

@@ -6,11 +6,11 @@ using AudioConnect.Utils;
 
 namespace AudioConnect.Priority
 {
-    public class ProcessPriorizer
+    public class ProcessPrioritizer
     {
         private readonly int _mainProcessId;
 
-        public ProcessPriorizer(int mainProcessId)
+        public ProcessPrioritizer(int mainProcessId)
         {
             _mainProcessId = mainProcessId;
         }

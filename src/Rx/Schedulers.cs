@@ -1,0 +1,9 @@
+using System.Reactive.Concurrency;
+
+namespace AudioConnect.Rx
+{
+    public class Schedulers : ISchedulers
+    {
+        public IScheduler EventLoop() => new EventLoopScheduler();
+    }
+}
