@@ -97,6 +97,6 @@ namespace AudioConnect.Tests
             _statusBus.Stream().FirstAsync(s => s == status).Timeout(Timeout).Wait();
         }
 
-        private static int Port(TcpListener listener) => ((IPEndPoint) listener.LocalEndpoint).Port;
+        internal static int Port(TcpListener listener) => ((IPEndPoint) listener.LocalEndpoint).Port;
     }
 }

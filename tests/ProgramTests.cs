@@ -20,7 +20,7 @@ namespace AudioConnect.Tests
             var audioListener = new TcpListener(IPAddress.Loopback, 0);
             messageListener.Start();
             audioListener.Start();
-            var config = new IpcSocketsConfig(Port(messageListener), Port(audioListener));
+            var config = new IpcSocketsConfig(IpcSocketsServiceTests.Port(messageListener), IpcSocketsServiceTests.Port(audioListener));
             try
             {
                 using (Program.StartServices(config, Process.GetCurrentProcess().Id, TaskPoolScheduler.Default).Subscribe())
@@ -54,7 +54,7 @@ namespace AudioConnect.Tests
         {
             var unused = new TcpListener(IPAddress.Loopback, 0);
             unused.Start();
-            var port = Port(unused);
+            var port = IpcSocketsServiceTests.Port(unused);
             unused.Stop();
 
             var (code, output) = Run($"{port} {port} {Process.GetCurrentProcess().Id}");
@@ -81,7 +81,5 @@ namespace AudioConnect.Tests
                 return (process.ExitCode, output + error.Result);
             }
         }
-
-        private static int Port(TcpListener listener) => ((IPEndPoint) listener.LocalEndpoint).Port;
     }
 }
