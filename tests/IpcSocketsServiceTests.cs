@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using System.Threading;
@@ -31,12 +32,16 @@ namespace AudioConnect.Tests
         private readonly IpcReceiveMessageBus _receiveBus = new IpcReceiveMessageBus();
         private readonly IpcSendMessageBus _sendBus = new IpcSendMessageBus();
         private readonly IpcStatusBus _statusBus = new IpcStatusBus();
-        private readonly IDisposable _service;
+        private IDisposable _service = Disposable.Empty;
 
         public IpcSocketsServiceTests()
         {
             _messageListener.Start();
             _audioListener.Start();
+        }
+
+        private void StartService()
+        {
             var config = new IpcSocketsConfig(Port(_messageListener), Port(_audioListener));
             _service = new IpcSocketsService(_audioBus, _receiveBus, _sendBus, config, _statusBus, new Schedulers())
                 .Start(TaskPoolScheduler.Default)
@@ -54,28 +59,39 @@ namespace AudioConnect.Tests
         public async Task MessagesGoBothWaysWhileReadyAndALostConnectionIsNotReady()
         {
             Task notReady;
-            using (var companion = _messageListener.AcceptTcpClient())
+            var reply = new IpcBackendMessage {WindowsStartupResponse = new IpcWindowsStartupResponseMessage()};
+            // Sent from the Ready notification itself, as the network info service does, so it
+            // is lost if Ready comes before the send bus is watched.
+            using (_statusBus.Stream().Where(s => s == IpcStatus.Ready).Subscribe(_ => _sendBus.Send(reply)))
             {
-                var stream = companion.GetStream();
-                WaitFor(IpcStatus.Ready);
+                StartService();
+                using (var companion = _messageListener.AcceptTcpClient())
+                {
+                    var stream = companion.GetStream();
+                    companion.ReceiveTimeout = (int) Timeout.TotalMilliseconds;
+                    Assert.Equal(reply, IpcBackendMessage.Parser.ParseDelimitedFrom(stream));
 
-                var received = _receiveBus.Stream().FirstAsync().Timeout(Timeout).ToTask();
-                var request = new IpcJvmMessage {ChangeProcessPriority = new ChangeProcessPriorityMessage()};
-                request.WriteDelimitedTo(stream);
-                Assert.Equal(request, await received);
+                    var received = _receiveBus.Stream().FirstAsync().Timeout(Timeout).ToTask();
+                    var request = new IpcJvmMessage {ChangeProcessPriority = new ChangeProcessPriorityMessage()};
+                    request.WriteDelimitedTo(stream);
+                    Assert.Equal(request, await received);
+                    notReady = _statusBus.Stream().FirstAsync(s => s == IpcStatus.NotReady).Timeout(Timeout).ToTask();
+                }
 
-                var reply = new IpcBackendMessage {WindowsStartupResponse = new IpcWindowsStartupResponseMessage()};
-                _sendBus.Send(reply);
-                Assert.Equal(reply, IpcBackendMessage.Parser.ParseDelimitedFrom(stream));
-                notReady = _statusBus.Stream().FirstAsync(s => s == IpcStatus.NotReady).Timeout(Timeout).ToTask();
+                await notReady;
+                // The service connects again, and the new connection gets its reply too.
+                using (var companion = _messageListener.AcceptTcpClient())
+                {
+                    companion.ReceiveTimeout = (int) Timeout.TotalMilliseconds;
+                    Assert.Equal(reply, IpcBackendMessage.Parser.ParseDelimitedFrom(companion.GetStream()));
+                }
             }
-
-            await notReady;
         }
 
         [Fact]
         public void EachAudioSegmentGoesOutAsItsLengthThenItsOwnBytes()
         {
+            StartService();
             using (var companion = _audioListener.AcceptTcpClient())
             {
                 var stream = companion.GetStream();
@@ -90,11 +106,6 @@ namespace AudioConnect.Tests
 
                 Assert.Equal(new byte[] {3, 0, 0, 0, 1, 2, 3}, new BinaryReader(stream).ReadBytes(7));
             }
-        }
-
-        private void WaitFor(IpcStatus status)
-        {
-            _statusBus.Stream().FirstAsync(s => s == status).Timeout(Timeout).Wait();
         }
 
         internal static int Port(TcpListener listener) => ((IPEndPoint) listener.LocalEndpoint).Port;

@@ -89,7 +89,7 @@ namespace AudioConnect.Ipc
                 .ObserveOn(eventLoop)
                 .Do(message => { message.WriteDelimitedTo(stream); })
                 .Select(_ => Unit.Default)
-                .Merge(Observable.Start(OnConnected, eventLoop))
+                .Merge(Observable.Defer(() => Observable.Start(OnConnected, eventLoop)))
                 .Finally(eventLoop.SafeEventLoopDispose);
         }
 
