@@ -52,8 +52,9 @@ namespace Companion
                 while (true)
                 {
                     ReadFully(audio, length);
-                    ReadFully(audio, new byte[BitConverter.ToInt32(length, 0)]);
-                    Console.WriteLine($"companion received an audio frame of {BitConverter.ToInt32(length, 0)} bytes");
+                    var size = BitConverter.ToInt32(length, 0);
+                    ReadFully(audio, new byte[size]);
+                    Console.WriteLine($"companion received an audio frame of {size} bytes");
                 }
             });
 
