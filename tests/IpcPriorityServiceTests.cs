@@ -28,6 +28,26 @@ namespace AudioConnect.Tests
             }
         }
 
+        [Fact]
+        public void StillChangesThisProcessOnceTheCompanionHasExited()
+        {
+            var companion = Process.Start("true");
+            companion.WaitForExit();
+            var process = Process.GetCurrentProcess();
+            Exception error = null;
+            var bus = new IpcReceiveMessageBus();
+            using (new IpcPriorityService(bus, new ProcessPrioritizer(companion.Id))
+                       .Start(TaskPoolScheduler.Default).Subscribe(_ => { }, e => error = e))
+            {
+                bus.Send(Change(true));
+                Assert.True(SpinWait.SpinUntil(() => Priority(process) == ProcessPriorityClass.High, TimeSpan.FromSeconds(10)));
+
+                bus.Send(Change(false));
+                Assert.True(SpinWait.SpinUntil(() => Priority(process) == ProcessPriorityClass.Normal, TimeSpan.FromSeconds(10)));
+            }
+            Assert.Null(error);
+        }
+
         private static ProcessPriorityClass Priority(Process process)
         {
             process.Refresh();

@@ -30,14 +30,29 @@ namespace AudioConnect.Priority
         {
             foreach (var process in GetProcesses())
             {
-                SetPriority(process, priority);
+                using (process)
+                {
+                    SetPriority(process, priority);
+                }
             }
         }
 
         private IEnumerable<Process> GetProcesses()
         {
             yield return Process.GetCurrentProcess();
-            yield return Process.GetProcessById(_mainProcessId);
+            Process mainProcess;
+            try
+            {
+                // Throws once the main process has exited; reported like a failed change.
+                mainProcess = Process.GetProcessById(_mainProcessId);
+            }
+            catch (Exception e)
+            {
+                Analytics.Analytics.SendEvent("session", "can't change the process' priority", e.Message);
+                Analytics.Analytics.SendException(e);
+                yield break;
+            }
+            yield return mainProcess;
         }
 
         private static void SetPriority(Process process, ProcessPriorityClass priority)
