@@ -15,17 +15,7 @@ namespace AudioConnect.Tests
         [Fact]
         public void RaisesThisProcessAndTheCompanionToHighThenSetsThemBackToNormal()
         {
-            var process = Process.GetCurrentProcess();
-            var bus = new IpcReceiveMessageBus();
-            using (new IpcPriorityService(bus, new ProcessPrioritizer(process.Id))
-                       .Start(TaskPoolScheduler.Default).Subscribe())
-            {
-                bus.Send(Change(true));
-                Assert.True(SpinWait.SpinUntil(() => Priority(process) == ProcessPriorityClass.High, TimeSpan.FromSeconds(10)));
-
-                bus.Send(Change(false));
-                Assert.True(SpinWait.SpinUntil(() => Priority(process) == ProcessPriorityClass.Normal, TimeSpan.FromSeconds(10)));
-            }
+            RaiseThenLower(Process.GetCurrentProcess().Id);
         }
 
         [Fact]
@@ -33,10 +23,19 @@ namespace AudioConnect.Tests
         {
             var companion = Process.Start("true");
             companion.WaitForExit();
+            RaiseThenLower(companion.Id);
+        }
+
+        /// <summary>
+        /// Asks for a raise, then a lowering, and checks that this process follows both and that
+        /// the service never fails.
+        /// </summary>
+        private static void RaiseThenLower(int companionProcessId)
+        {
             var process = Process.GetCurrentProcess();
             Exception error = null;
             var bus = new IpcReceiveMessageBus();
-            using (new IpcPriorityService(bus, new ProcessPrioritizer(companion.Id))
+            using (new IpcPriorityService(bus, new ProcessPrioritizer(companionProcessId))
                        .Start(TaskPoolScheduler.Default).Subscribe(_ => { }, e => error = e))
             {
                 bus.Send(Change(true));
