@@ -126,11 +126,10 @@ namespace AudioConnect.Ipc
                                     var segment = audioSegments[i];
 
                                     var countBytes = intToBytesConverter(segment.Count);
-                                    var segmentByteArray = segment.Array;
 
                                     stream.Write(countBytes, 0, countBytes.Length);
                                     // Writes the segment's own Count bytes, from its Offset.
-                                    stream.Write(segmentByteArray, segment.Offset, segment.Count);
+                                    stream.Write(segment.Array, segment.Offset, segment.Count);
                                 }
                             })
                             .IgnoreElements()
@@ -159,10 +158,10 @@ namespace AudioConnect.Ipc
             };
         }
 
-        private static TcpClient CreateSocket(int configMessagePort)
+        private static TcpClient CreateSocket(int port)
         {
             // NoDelay turns off Nagle batching, so small frames and messages are sent immediately.
-            return new TcpClient("127.0.0.1", configMessagePort) {NoDelay = true};
+            return new TcpClient("127.0.0.1", port) {NoDelay = true};
         }
 
         private void OnConnected()
