@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using AudioConnect.Analytics;
 using AudioConnect.Utils;
 
 namespace AudioConnect.Priority
